@@ -1,0 +1,9 @@
+using System.Web;
+
+namespace MBaseAPI.Models
+{
+    public class MBaseHeader : MBaseAccess.Entity.MBaseHeader
+    {
+
+    }
+}
