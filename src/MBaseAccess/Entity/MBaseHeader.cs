@@ -1,0 +1,7 @@
+namespace MBaseAccess.Entity
+{
+    public class MBaseHeader
+    {
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace MBaseAccess.Attribute
+{
+}
+
+namespace MBaseAccess.Control.WebControl
+{
+}
